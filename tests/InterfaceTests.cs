@@ -1,6 +1,5 @@
 namespace RobotOM.Tests
 {
-    using System;
     using System.Linq;
     using System.Runtime.InteropServices;
     using Xunit;
