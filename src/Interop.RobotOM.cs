@@ -5,13 +5,13 @@ namespace RobotOM
     /// <summary>
     /// Binds by GUID to the COM interface in the server's type library. The GUID, member order and
     /// DispIds must match the registered type library exactly, or calls reach the wrong slot or
-    /// fail with a COM error. 4160 is TypeLibTypeFlags FDispatchable | FDual (4096 + 64), so
+    /// fail with a COM error. TypeLibTypeFlags FDual | FDispatchable (4160) means
     /// clients can call the interface through IDispatch or through its vtable.
     /// </summary>
     [
         System.Runtime.InteropServices.ComImport(),
         System.Runtime.InteropServices.GuidAttribute("67C95BD2-1E0D-4E0E-BA06-D45250C932CA"),
-        System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
     ]
     public interface IRDimMembParamsBS59 {
         
@@ -186,7 +186,7 @@ namespace RobotOM
     [
         System.Runtime.InteropServices.ComImport(),
         System.Runtime.InteropServices.GuidAttribute("CA278783-0862-4A53-8EF5-A3AB1F906EFE"),
-        System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
     ]
     public interface IRDimMembParamsBS59_2000 {
         

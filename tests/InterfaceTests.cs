@@ -15,7 +15,7 @@ namespace RobotOM.Tests
             {
                 Assert.True(type.IsImport, type.Name + " is not [ComImport]");
                 var flags = type.GetCustomAttributes(typeof(TypeLibTypeAttribute), false).Cast<TypeLibTypeAttribute>().Single();
-                Assert.Equal(4160, (int)flags.Value);
+                Assert.Equal(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable, flags.Value);
                 Assert.NotNull(type.GetCustomAttributes(typeof(GuidAttribute), false).SingleOrDefault());
             }
             var shared = interfaces.GroupBy(t => t.GUID).Where(g => g.Count() > 1).Select(g => string.Join(", ", g.Select(t => t.Name)));
